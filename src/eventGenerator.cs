@@ -5,6 +5,13 @@ namespace WindowsFormsApplication1
 {
     public partial class eventGenerator : Form
     {
+        private string IncPowiazanie;
+
+        public eventGenerator()
+        {
+            InitializeComponent();
+        }
+
         private void button26_Click(object sender, EventArgs e)
         {
             // All six fields must be non-empty, because each is pasted straight into the script
